@@ -346,7 +346,7 @@ namespace HD_488
             DataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.Silver;
             DataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.Black;
             this.dgDates.RowsDefaultCellStyle = DataGridViewCellStyle3;
-            this.dgDates.RowTemplate.Height = 17;
+            this.dgDates.RowTemplate.Height = 18;
             this.dgDates.Size = new System.Drawing.Size(295, 219);
             this.dgDates.TabIndex = 3;
             // 
