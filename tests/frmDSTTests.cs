@@ -44,9 +44,19 @@ namespace Tests
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
-        static string Label(frmDST dialog, string name)
+        /// <summary>
+        /// Writes the table to a new program's clock, then opens the dialog on it.
+        /// </summary>
+        static void WithClock(DateTime[] spring, DateTime[] fall, Action<frmDST> test)
         {
-            return Reflect.Get<LinkLabel>(dialog, name).Text;
+            frm488 main = new frm488();
+            main.SendDST(spring, fall, 2, 2);
+            WithDialog(main, test);
+        }
+
+        static string Labels(frmDST dialog, params string[] names)
+        {
+            return string.Join(" ", names.Select(n => Reflect.Get<LinkLabel>(dialog, n).Text));
         }
 
         static string[] Rows(frmDST dialog)
@@ -64,13 +74,11 @@ namespace Tests
         [Fact]
         public void View_ShowsRuleAndDatesInClock()
         {
-            frm488 main = new frm488();
             DateTime[] spring = Sundays(2026, 3, 2), fall = Sundays(2026, 11, 1);
-            main.SendDST(spring, fall, 2, 2);
-            WithDialog(main, dialog =>
+            WithClock(spring, fall, dialog =>
             {
-                Assert.Equal("2nd Sun. Mar. 2:00 AM", string.Join(" ", new[] { "lblSpringWOM", "lblSpringDOW", "lblSpringMonth", "lblSpringTime" }.Select(n => Label(dialog, n))));
-                Assert.Equal("1st Sun. Nov. 2:00 AM", string.Join(" ", new[] { "lblFallWOM", "lblFallDOW", "lblFallMonth", "lblFallTime" }.Select(n => Label(dialog, n))));
+                Assert.Equal("2nd Sun. Mar. 2:00 AM", Labels(dialog, "lblSpringWOM", "lblSpringDOW", "lblSpringMonth", "lblSpringTime"));
+                Assert.Equal("1st Sun. Nov. 2:00 AM", Labels(dialog, "lblFallWOM", "lblFallDOW", "lblFallMonth", "lblFallTime"));
                 Assert.Equal(Expected(spring, fall, 0), Rows(dialog));
                 Assert.Equal("Dates in Clock:", Reflect.Get<GroupBox>(dialog, "gbDates").Text);
             });
@@ -79,16 +87,14 @@ namespace Tests
         [Fact]
         public void Edit_RecomputesDatesFromThisYear_ClickOutsideHidesList()
         {
-            frm488 main = new frm488();
-            main.SendDST(Sundays(2026, 3, 2), Sundays(2026, 11, 1), 2, 2);
-            WithDialog(main, dialog =>
+            WithClock(Sundays(2026, 3, 2), Sundays(2026, 11, 1), dialog =>
             {
                 Reflect.Call(dialog, "lblSpringWOM_LinkClicked", dialog, null);
                 ListBox list = Reflect.Get<ListBox>(dialog, "lstSpringWOM");
                 Assert.True(list.Visible);
                 list.SelectedIndex = 4;
                 Assert.False(list.Visible);
-                Assert.Equal("Last", Label(dialog, "lblSpringWOM"));
+                Assert.Equal("Last", Labels(dialog, "lblSpringWOM"));
                 int year = DateTime.Now.Year;
                 Assert.Equal(Expected(Sundays(year, 3, 5), Sundays(year, 11, 1), 0), Rows(dialog));
                 Assert.Equal("Dates to be sent to Clock:", Reflect.Get<GroupBox>(dialog, "gbDates").Text);
@@ -118,20 +124,17 @@ namespace Tests
             WithDialog(main, dialog =>
             {
                 Assert.Equal(sent, Rows(dialog));
-                Assert.Equal("Mar. 12:00 AM Oct. 3:00 AM", string.Join(" ", new[] { "lblSpringMonth", "lblSpringTime", "lblFallMonth", "lblFallTime" }.Select(n => Label(dialog, n))));
+                Assert.Equal("Mar. 12:00 AM Oct. 3:00 AM", Labels(dialog, "lblSpringMonth", "lblSpringTime", "lblFallMonth", "lblFallTime"));
             });
         }
 
         [Fact]
         public void RuleBranches_LastAgainst4th_SouthernPairsNextYearsFall()
         {
-            frm488 main = new frm488();
             DateTime[] spring = Sundays(2026, 10, 5), fall = Sundays(2026, 4, 4);
-            main.SendDST(spring, fall, 2, 3);
-            WithDialog(main, dialog =>
+            WithClock(spring, fall, dialog =>
             {
-                Assert.Equal("Last", Label(dialog, "lblSpringWOM"));
-                Assert.Equal("4th", Label(dialog, "lblFallWOM"));
+                Assert.Equal("Last 4th", Labels(dialog, "lblSpringWOM", "lblFallWOM"));
                 Assert.Equal(Expected(spring, fall, 1), Rows(dialog));
             });
         }
