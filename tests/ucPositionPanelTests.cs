@@ -13,13 +13,11 @@ namespace Tests
             Reflect.Call(panel, what, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
         }
 
-        [Fact]
-        public void ShowPosition_DrawsMarkAtScaledPlaceInFrame()
+        // the cross is 21 pixels each way; returns its centre
+        static PointF MarkCentre(ucPositionPanel panel)
         {
-            using (ucPositionPanel panel = new ucPositionPanel())
             using (Bitmap bmp = new Bitmap(panel.Width, panel.Height))
             {
-                panel.CurrentPosition = new Point(42, 35);
                 panel.DrawToBitmap(bmp, new Rectangle(0, 0, panel.Width, panel.Height));
                 int left = panel.Width, right = -1, top = panel.Height, bottom = -1;
                 for (int x = 0; x < bmp.Width; x++)
@@ -29,11 +27,35 @@ namespace Tests
                             left = Math.Min(left, x); right = Math.Max(right, x);
                             top = Math.Min(top, y); bottom = Math.Max(bottom, y);
                         }
-                // the cross is 21 pixels each way, centred on the middle of the frame (10 .. Width - 11)
                 Assert.Equal(20, right - left);
                 Assert.Equal(20, bottom - top);
-                Assert.InRange((left + right) / 2.0, (panel.Width - 1) / 2.0 - 1, (panel.Width - 1) / 2.0 + 1);
-                Assert.InRange((top + bottom) / 2.0, (panel.Height - 1) / 2.0 - 1, (panel.Height - 1) / 2.0 + 1);
+                return new PointF((left + right) / 2f, (top + bottom) / 2f);
+            }
+        }
+
+        // the middle position sits in the middle of the frame (10 .. Width - 11)
+        static void AssertMarkInMiddle(ucPositionPanel panel)
+        {
+            PointF centre = MarkCentre(panel);
+            Assert.InRange(centre.X, (panel.Width - 1) / 2f - 1, (panel.Width - 1) / 2f + 1);
+            Assert.InRange(centre.Y, (panel.Height - 1) / 2f - 1, (panel.Height - 1) / 2f + 1);
+        }
+
+        [Fact]
+        public void ShowPosition_DrawsMarkAtScaledPlaceInFrame_AfterResizeAndNewMaximums()
+        {
+            using (ucPositionPanel panel = new ucPositionPanel())
+            {
+                panel.CurrentPosition = new Point(42, 35);
+                AssertMarkInMiddle(panel);
+
+                panel.Size = new Size(300, 250);
+                AssertMarkInMiddle(panel);
+
+                panel.CurrentPosition = new Point(50, 20);
+                panel.MaxWidth = 100;
+                panel.MaxHeight = 40;
+                AssertMarkInMiddle(panel);
             }
         }
 

@@ -37,12 +37,12 @@ namespace ZalleLin
         public int MaxWidth
         {
             get { return mMaxWidth; }
-            set { mMaxWidth = value; }
+            set { mMaxWidth = value; UpdateCurrentPosition(mCurrentPosition); }
         }
         public int MaxHeight
         {
             get { return mMaxHeight; }
-            set { mMaxHeight = value; }
+            set { mMaxHeight = value; UpdateCurrentPosition(mCurrentPosition); }
         }
         #endregion
         #region PositionChanged event
@@ -92,6 +92,10 @@ namespace ZalleLin
         {
 
         }
+        private void ucPositionPanel_Resize(object sender, EventArgs e)
+        {
+            UpdateCurrentPosition(mCurrentPosition);
+        }
         private String GetPositionString(int X, int Y)
         {
             int Xvalue, Yvalue;
@@ -107,7 +111,7 @@ namespace ZalleLin
                 if (e.Y > 9 && e.Y < this.Height - 10)
                 {
                     RedCursor = new Cursor(this.GetType(), "RedCursor.cur");
-                    Cursor.Clip = new Rectangle(0, 0, 4000, 4000);
+                    Cursor.Clip = SystemInformation.VirtualScreen;
                     this.Cursor = RedCursor;
                     CurrentMousePosition.X = e.X;
                     CurrentMousePosition.Y = e.Y;
@@ -181,6 +185,7 @@ namespace ZalleLin
             this.Load += new System.EventHandler(this.ucPositionPanel_Load);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ucPositionPanel_MouseDown);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ucPositionPanel_MouseMove);
+            this.Resize += new System.EventHandler(this.ucPositionPanel_Resize);
             this.ResumeLayout(false);
 
         }
