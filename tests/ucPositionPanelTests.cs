@@ -13,8 +13,8 @@ namespace Tests
             Reflect.Call(panel, what, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
         }
 
-        // the cross is 21 pixels each way; returns its centre
-        static PointF MarkCentre(ucPositionPanel panel)
+        // the cross is 21 pixels each way; the middle position sits in the middle of the frame (10 .. Width - 11)
+        static void AssertMarkInMiddle(ucPositionPanel panel)
         {
             using (Bitmap bmp = new Bitmap(panel.Width, panel.Height))
             {
@@ -29,16 +29,9 @@ namespace Tests
                         }
                 Assert.Equal(20, right - left);
                 Assert.Equal(20, bottom - top);
-                return new PointF((left + right) / 2f, (top + bottom) / 2f);
+                Assert.InRange((left + right) / 2.0, (panel.Width - 1) / 2.0 - 1, (panel.Width - 1) / 2.0 + 1);
+                Assert.InRange((top + bottom) / 2.0, (panel.Height - 1) / 2.0 - 1, (panel.Height - 1) / 2.0 + 1);
             }
-        }
-
-        // the middle position sits in the middle of the frame (10 .. Width - 11)
-        static void AssertMarkInMiddle(ucPositionPanel panel)
-        {
-            PointF centre = MarkCentre(panel);
-            Assert.InRange(centre.X, (panel.Width - 1) / 2f - 1, (panel.Width - 1) / 2f + 1);
-            Assert.InRange(centre.Y, (panel.Height - 1) / 2f - 1, (panel.Height - 1) / 2f + 1);
         }
 
         [Fact]
