@@ -140,8 +140,8 @@ namespace ZalleLin
                 if (e.Y > 9 && e.Y < this.Height - 10)
                 {
                     CurrentMarkPosition = CurrentMousePosition;
-                    mCurrentPosition.X = (int)((((float)(CurrentMarkPosition.X - 10f)) / (this.Width - 20)) * mMaxWidth) + 1;
-                    mCurrentPosition.Y = (int)((((float)(CurrentMarkPosition.Y - 10f)) / (this.Height - 20)) * mMaxHeight) + 1;
+                    mCurrentPosition.X = (int)(((CurrentMarkPosition.X - 10f) / (this.Width - 20)) * mMaxWidth) + 1;
+                    mCurrentPosition.Y = (int)(((CurrentMarkPosition.Y - 10f) / (this.Height - 20)) * mMaxHeight) + 1;
                     OnPositionChanged(new EventArgs());
                     this.Refresh();
                 }

@@ -46,11 +46,11 @@ namespace HD_488
 			FallMonth = FallDates[0].Month;
 			if ((SpringDates[0].Day % 7) == 0)
 			{
-				SpringWOM = (int) (SpringDates[0].Day / 7);
+				SpringWOM = SpringDates[0].Day / 7;
 			}
 			else
 			{
-				SpringWOM = (int) (SpringDates[0].Day / 7 + 1);
+				SpringWOM = SpringDates[0].Day / 7 + 1;
 			}
 			if ((SpringWOM == 4) || (SpringWOM == 5))
 			{
@@ -77,11 +77,11 @@ namespace HD_488
 			}
 			if ((FallDates[0].Day % 7) == 0)
 			{
-				FallWOM = (int) (FallDates[0].Day / 7);
+				FallWOM = FallDates[0].Day / 7;
 			}
 			else
 			{
-				FallWOM = (int) (FallDates[0].Day / 7 + 1);
+				FallWOM = FallDates[0].Day / 7 + 1;
 			}
 			if ((FallWOM == 4) || (FallWOM == 5))
 			{
@@ -338,7 +338,7 @@ namespace HD_488
 				for (intRow = 0; intRow < 16; intRow++)
 				{
 					dgDates.Rows.Add();
-					dgDates.Rows[dgDates.Rows.Count - 1].Cells[0].Value = Convert.ToInt32(intRow + 1).ToString();
+					dgDates.Rows[dgDates.Rows.Count - 1].Cells[0].Value = (intRow + 1).ToString();
 					dgDates.Rows[dgDates.Rows.Count - 1].Cells[1].Value = SpringDates[intRow].ToShortDateString();
 					dgDates.Rows[dgDates.Rows.Count - 1].Cells[2].Value = FallDates[intRow].ToShortDateString();
 				}
@@ -349,7 +349,7 @@ namespace HD_488
 				for (intRow1 = 0; intRow1 < 15; intRow1++)
 				{
 					dgDates.Rows.Add();
-					dgDates.Rows[dgDates.Rows.Count - 1].Cells[0].Value = Convert.ToInt32(intRow1 + 1).ToString();
+					dgDates.Rows[dgDates.Rows.Count - 1].Cells[0].Value = (intRow1 + 1).ToString();
 					dgDates.Rows[dgDates.Rows.Count - 1].Cells[1].Value = SpringDates[intRow1].ToShortDateString();
 					dgDates.Rows[dgDates.Rows.Count - 1].Cells[2].Value = FallDates[intRow1 + 1].ToShortDateString();
 				}
