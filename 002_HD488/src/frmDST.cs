@@ -37,7 +37,7 @@ namespace HD_488
 			int i;
 			bool UsesLast5th;
 			bool Uses5Weeks;
-			DateTime m_TestDate;
+			DateTime TestDate;
 			UsesLast5th = true;
 			Uses5Weeks = true;
 			SpringDOW = (int) (SpringDates[0].DayOfWeek);
@@ -57,9 +57,8 @@ namespace HD_488
 				i = 0;
 				while (i < 16)
 				{
-					m_TestDate = new DateTime(SpringDates[i].Year, SpringDates[i].Month, SpringDates[i].Day);
-					m_TestDate = m_TestDate.AddDays(7);
-					if (SpringDates[0].Month == m_TestDate.Month)
+					TestDate = SpringDates[i].AddDays(7);
+					if (SpringDates[0].Month == TestDate.Month)
 					{
 						UsesLast5th = false;
 						break;
@@ -88,9 +87,8 @@ namespace HD_488
 				i = 0;
 				while (i < 16)
 				{
-					m_TestDate = new DateTime(FallDates[i].Year, FallDates[i].Month, FallDates[i].Day);
-					m_TestDate = m_TestDate.AddDays(7);
-					if (FallDates[i].Month == m_TestDate.Month)
+					TestDate = FallDates[i].AddDays(7);
+					if (FallDates[i].Month == TestDate.Month)
 					{
 						Uses5Weeks = false;
 						break;
@@ -110,13 +108,11 @@ namespace HD_488
 		private void CalculateDays(bool IsSpringDates, int DOW, int theMonth, int WOM)
 		{
 			
-			DateTime NowDate;
 			DateTime LoopDate, tempDate, finalDate, tempAdd;
 			int CurYear;
 			int daystoadd;
 			int i;
-			NowDate = DateTime.Now;
-			CurYear = NowDate.Year;
+			CurYear = DateTime.Now.Year;
 			daystoadd = 0;
 			// now cycle through 16 years
 			for (i = 0; i <= 15; i++)
@@ -140,37 +136,34 @@ namespace HD_488
 					daystoadd = DOW - (int) (LoopDate.DayOfWeek);
 				}
 				// add days to the first of the month
-				tempDate = new DateTime(LoopDate.Year, LoopDate.Month, LoopDate.Day);
-				tempDate = tempDate.AddDays(daystoadd);
+				tempDate = LoopDate.AddDays(daystoadd);
 				// Now add the weeks from 2-5
 				if (WOM == 5)
 				{
 					// find the last
-					tempAdd = new DateTime(tempDate.Year, tempDate.Month, tempDate.Day);
-					tempAdd = tempAdd.AddDays((3 * 7));
-					finalDate = new DateTime(tempAdd.Year, tempAdd.Month, tempAdd.Day);
+					tempAdd = tempDate.AddDays(3 * 7);
 					// add another week to find if it's the same month
-					finalDate = finalDate.AddDays(7);
+					finalDate = tempAdd.AddDays(7);
 					if (tempAdd.Month == finalDate.Month)
 					{
 						if (IsSpringDates)
 						{
-							SpringDates[i] = new DateTime(finalDate.Year, finalDate.Month, finalDate.Day);
+							SpringDates[i] = finalDate;
 						}
 						else
 						{
-							FallDates[i] = new DateTime(finalDate.Year, finalDate.Month, finalDate.Day);
+							FallDates[i] = finalDate;
 						}
 					}
 					else
 					{
 						if (IsSpringDates)
 						{
-							SpringDates[i] = new DateTime(tempAdd.Year, tempAdd.Month, tempAdd.Day);
+							SpringDates[i] = tempAdd;
 						}
 						else
 						{
-							FallDates[i] = new DateTime(tempAdd.Year, tempAdd.Month, tempAdd.Day);
+							FallDates[i] = tempAdd;
 						}
 					}
 				}
@@ -178,15 +171,14 @@ namespace HD_488
 				{
 					// temp is the first
 					// find the 2nd-4th
-					tempAdd = new DateTime(tempDate.Year, tempDate.Month, tempDate.Day);
-					tempAdd = tempAdd.AddDays(7 * (WOM - 1));
+					tempAdd = tempDate.AddDays(7 * (WOM - 1));
 					if (IsSpringDates)
 					{
-						SpringDates[i] = new DateTime(tempAdd.Year, tempAdd.Month, tempAdd.Day);
+						SpringDates[i] = tempAdd;
 					}
 					else
 					{
-						FallDates[i] = new DateTime(tempAdd.Year, tempAdd.Month, tempAdd.Day);
+						FallDates[i] = tempAdd;
 					}
 				}
 			}
@@ -274,9 +266,6 @@ namespace HD_488
 		
 		private bool LastOfTheMonthChosen(DateTime[] Dates)
 		{
-			bool functionReturnValue = false;
-			
-			
 			bool retValue;
 			int dateIndex;
 			DateTime tempAdd;
@@ -290,8 +279,7 @@ namespace HD_488
 					break;
 				}
 			}
-			functionReturnValue = retValue;
-			return functionReturnValue;
+			return retValue;
 		}
 		
 		private void UpdateLabels()
@@ -453,10 +441,8 @@ namespace HD_488
 		{
 			
 			UpdateLabels();
-			bool BoolSpring = true;
-			bool BoolFall = false;
-			CalculateDays(BoolSpring, SpringDOW, SpringMonth, SpringWOM);
-			CalculateDays(BoolFall, FallDOW, FallMonth, FallWOM);
+			CalculateDays(true, SpringDOW, SpringMonth, SpringWOM);
+			CalculateDays(false, FallDOW, FallMonth, FallWOM);
 			PopulateDates(DatesInClock);
 		}
 
