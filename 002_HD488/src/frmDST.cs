@@ -23,11 +23,11 @@ namespace HD_488
 			InitializeComponent();
 		}
 		
-		public frmDST(frm488 Parent) : base()
+		public frmDST(frm488 theParent) : base()
 		{
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
-			mParent = Parent;
+			mParent = theParent;
 		}
 		private DateTime[] SpringDates = new DateTime[17];
 		private DateTime[] FallDates = new DateTime[17];
